@@ -36,6 +36,291 @@ namespace torbetra.DocumentsSubmitter.ReportService {
         }
     }
     
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class StatusRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Status", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public StatusRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class StatusRequestBody {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class StatusResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StatusResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public StatusResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class StatusResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public ServiceCoreInfo StatusResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SubmitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Submit", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public SubmitRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class SubmitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public byte[] body;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SubmitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SubmitResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public SubmitResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class SubmitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SubmitResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SubmitAuthRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SubmitAuth", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public SubmitAuthRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class SubmitAuthRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public byte[] body;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SubmitAuthResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SubmitAuthResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public SubmitAuthResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class SubmitAuthResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SubmitAuthResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetOutgoingRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOutgoing", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public GetOutgoingRequestBody Body;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetOutgoingResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOutgoingResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public GetOutgoingResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class GetOutgoingResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PackageList GetOutgoingResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class LogInRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogIn", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public LogInRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class LogInRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string login;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class LogInResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogInResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public LogInResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class LogInResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LogInResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PublishDocumentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PublishDocument", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public PublishDocumentRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class PublishDocumentRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string displayName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string fileName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public byte[] body;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public ArrayOfString destinationOgrn;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PublishDocumentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PublishDocumentResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public PublishDocumentResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class PublishDocumentResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public ArrayOfString PublishDocumentResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DownloadRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Download", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public DownloadRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class DownloadRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int id;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DownloadResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DownloadResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public DownloadResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class DownloadResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] DownloadResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class NotificationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Notification", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public NotificationRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class NotificationRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int id;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class NotificationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NotificationResponse", Namespace="http://localhost:27278/ReportService.asmx", Order=0)]
+        public NotificationResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class NotificationResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public NotificationResult NotificationResult;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class ServiceCoreInfo {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime ServerTime;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class PackageList {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Package[] Packages;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalCount;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class Package {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Date;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserNumber;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost:27278/ReportService.asmx")]
+    public class NotificationResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public torbetra.DocumentsSubmitter.TransmitionStatus Status;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message;
+    }
+    
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://localhost:27278/ReportService.asmx", ItemName="string")]
+    public class ArrayOfString : System.Collections.Generic.List<string> {
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ReportServiceSoapClient : System.ServiceModel.ClientBase<ReportServiceSoap>, ReportServiceSoap {
