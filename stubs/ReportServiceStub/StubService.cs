@@ -27,7 +27,7 @@ namespace ReportServiceStub {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "accounts.txt");
             string[] account = File.ReadAllLines(path).Select(l => l.Split(' '))
                 .FirstOrDefault(a => a[0] == request.Body.login && a[1] == request.Body.password);
-            if (string.IsNullOrEmpty(request.Body.login) || account == null)
+            if (account == null)
                 throw new FaultException("Wrong login or password");
             string session = Guid.NewGuid().ToString("N");
             sessions[session] = account[2];
