@@ -46,7 +46,7 @@ public class ReportServiceTests : IClassFixture<StubHost> {
     }
 
     [Fact]
-    public void PublishedDocumentIsFoundAndDownloadedByEachDestination() {
+    public void PublishedDocumentIsFoundAndDownloadedByDestination() {
         byte[] body = Encoding.UTF8.GetBytes("letter");
         ArrayOfString ids = client.PublishDocument("Letter", "letter.txt", body, new ArrayOfString { "1111111111111", "2222222222222" });
         Assert.Equal(2, ids.Count);
